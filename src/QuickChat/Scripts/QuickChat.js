@@ -1,0 +1,7 @@
+var quickchat = {
+	init: function (e, gadget) {
+		setInterval(function () {
+			gadget.loadView({ action: "Index" });
+		}, 5000);
+	}
+};
